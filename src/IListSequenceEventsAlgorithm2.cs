@@ -1,0 +1,6 @@
+namespace Agilent.SAPhysics.ListSequence
+{
+    public interface IListSequenceEventsAlgorithm2
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Agilent.Physics
+{
+    public class PhysicsResultShim1
+    {
+    }
+}

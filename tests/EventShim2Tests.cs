@@ -1,0 +1,25 @@
+using Xunit;
+
+namespace Agilent.SAPhysics.ListSequence
+{
+    public class EventShim2Tests
+    {
+        [Fact]
+        public void CreateTargetsShimAndPassesSenderAndOutputs()
+        {
+            object sender = new object();
+            object outputs = new object();
+            object receivedSender = null;
+            object receivedOutputs = null;
+            AcquisitionCompleteEventHandler shim = EventShim2.Create(delegate(object s, object o)
+            {
+                receivedSender = s;
+                receivedOutputs = o;
+            });
+            Assert.IsType<EventShim2>(shim.Target);
+            shim(sender, outputs);
+            Assert.Same(sender, receivedSender);
+            Assert.Same(outputs, receivedOutputs);
+        }
+    }
+}
