@@ -7,8 +7,6 @@ namespace Agilent.SAPhysics.ListSequence
         [Fact]
         public void CreateTargetsShimAndPassesSenderAndOutputs()
         {
-            object sender = new object();
-            object outputs = new object();
             object receivedSender = null;
             object receivedOutputs = null;
             AcquisitionCompleteEventHandler shim = EventShim2.Create(delegate(object s, object o)
@@ -17,9 +15,9 @@ namespace Agilent.SAPhysics.ListSequence
                 receivedOutputs = o;
             });
             Assert.IsType<EventShim2>(shim.Target);
-            shim(sender, outputs);
-            Assert.Same(sender, receivedSender);
-            Assert.Same(outputs, receivedOutputs);
+            shim(this, "outputs");
+            Assert.Same(this, receivedSender);
+            Assert.Equal("outputs", receivedOutputs);
         }
     }
 }
